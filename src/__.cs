@@ -40,5 +40,13 @@ namespace 彩票过滤器
             t.Start();
 
         }
+
+        private void t_Tick(object sender, EventArgs e)
+        {
+            // One pixel left a tick; once wholly past the left edge, the text starts again at the right.
+            this.lbl.Left--;
+            if (this.lbl.Right <= 0)
+                this.lbl.Left = base.ClientSize.Width;
+        }
     }
 }
